@@ -69,9 +69,9 @@ namespace AlroRa.Web
 
         private static string MapPhotoPath(string fileName)
         {
-            string baseDir = Path.GetFullPath(HttpContext.Current.Server.MapPath(@"~\photo"))
+            string baseDir = Path.GetFullPath(HttpContext.Current.Server.MapPath("~/photo"))
                 .TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
-            string filePath = Path.GetFullPath(HttpContext.Current.Server.MapPath(@"~\photo\" + fileName));
+            string filePath = Path.GetFullPath(HttpContext.Current.Server.MapPath("~/photo/" + fileName));
             if (!filePath.StartsWith(baseDir, StringComparison.OrdinalIgnoreCase))
             {
                 throw new ArgumentException("Invalid file name.", "fileName");
