@@ -6,6 +6,7 @@ cd "$(dirname "$0")"
 PORT=${PORT:-8080}
 
 dotnet build src/AlroRa.Web.csproj -nologo -v q
+[ -f src/App_Data/SeldeRen.db ] || sqlite3 src/App_Data/SeldeRen.db < src/App_Data/SeldeRen.sql
 mkdir -p eventlog
 run=$(mktemp -d)
 trap 'kill $(jobs -p) 2>/dev/null; wait; rm -rf "$run"' EXIT
