@@ -70,7 +70,8 @@ namespace AlroRa.Web.Tests
 
             Uri uri = this.photos.GetFileNameUri(name);
 
-            Assert.Equal(Photo(3), this.host.Send(HttpMethod.Get, uri.PathAndQuery.TrimStart('/')).Content.ReadAsByteArrayAsync().Result);
+            Assert.StartsWith(this.host.BaseUri, uri.ToString());
+            Assert.Equal(Photo(3), this.host.Send(HttpMethod.Get, uri.ToString().Substring(this.host.BaseUri.Length)).Content.ReadAsByteArrayAsync().Result);
         }
 
         [Fact]
