@@ -137,12 +137,13 @@ namespace Microsoft.Synchronization.Services
                     using (SqliteCommand command = new SqliteCommand("SELECT * FROM " + Table(type).TableLocalName, connection))
                     using (SqliteDataReader reader = command.ExecuteReader())
                     {
+                        PropertyInfo[] properties = Enumerable.Range(0, reader.FieldCount).Select(i => type.GetProperty(reader.GetName(i))).ToArray();
                         while (reader.Read())
                         {
                             IOfflineEntity entity = (IOfflineEntity)Activator.CreateInstance(type);
-                            for (int i = 0; i < reader.FieldCount; i++)
+                            for (int i = 0; i < properties.Length; i++)
                             {
-                                PropertyInfo property = type.GetProperty(reader.GetName(i));
+                                PropertyInfo property = properties[i];
                                 if (property != null && !reader.IsDBNull(i))
                                 {
                                     object value = reader.GetValue(i);
