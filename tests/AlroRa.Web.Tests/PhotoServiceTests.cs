@@ -91,6 +91,16 @@ namespace AlroRa.Web.Tests
         }
 
         [Fact]
+        public void NameThatIsNoPhotoIsRefusedAndNotStored()
+        {
+            string name = Guid.NewGuid() + ".aspx";
+
+            Assert.False(this.photos.UploadFile(name, Convert.ToBase64String(Photo(5))));
+
+            Assert.False(File.Exists(Path.Combine(this.PhotoFolder, name)));
+        }
+
+        [Fact]
         public void DownloadOfANameNeverUploadedFaults()
         {
             Assert.ThrowsAny<FaultException>(() => this.photos.DownloadFile(Guid.NewGuid() + ".jpg"));

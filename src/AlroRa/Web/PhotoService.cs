@@ -15,6 +15,8 @@ namespace AlroRa.Web
     [AspNetCompatibilityRequirements(RequirementsMode = AspNetCompatibilityRequirementsMode.Required)]
     public class PhotoService : IPhotoService
     {
+        // Only photos are stored: the photo folder lies under the web root, where a page would be run.
+        private static readonly string[] PhotoExtensions = { ".jpg", ".jpeg", ".png", ".gif", ".bmp" };
 
         #region iuploader
 
@@ -23,6 +25,10 @@ namespace AlroRa.Web
             try
             {
                 string filePath = MapPhotoPath(fileName);
+                if (Array.IndexOf(PhotoExtensions, Path.GetExtension(filePath).ToLowerInvariant()) < 0)
+                {
+                    throw new ArgumentException("Not a photo file name.", "fileName");
+                }
 
                 if (!Directory.Exists(Path.GetDirectoryName(filePath)))
                 {
@@ -39,11 +45,18 @@ namespace AlroRa.Web
             }
             catch (Exception error)
             {
-                if (!EventLog.SourceExists("privazo"))
+                try
                 {
-                    EventLog.CreateEventSource("privazo", "privazo errors");
+                    if (!EventLog.SourceExists("privazo"))
+                    {
+                        EventLog.CreateEventSource("privazo", "privazo errors");
+                    }
+                    EventLog.WriteEntry("privazo", error.Message, EventLogEntryType.Error);
                 }
-                EventLog.WriteEntry("privazo", error.Message, EventLogEntryType.Error);
+                catch (System.Security.SecurityException)
+                {
+                    // An account that may not search or create event sources still answers false.
+                }
 
                 return false;
 
