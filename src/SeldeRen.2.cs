@@ -379,8 +379,11 @@ namespace SeldeRen
             config.AddFilterParameterConfiguration("UserId", "ROUTE_CUSTOMER", "@UserId", typeof(int));
             config.SetDefaultSyncSerializationFormat(SyncSerializationFormat.ODataJson);
             config.SetConflictResolutionPolicy(ConflictResolutionPolicy.ClientWins);
+            // Error details and the diagnostic page tell of the server and its database: a debug build alone shows them.
+#if DEBUG
             config.UseVerboseErrors = true;
             config.EnableDiagnosticPage = true;
+#endif
         }
     }
 }
