@@ -18,7 +18,7 @@ namespace AlroRa.Web
         // Only photos are stored: the photo folder lies under the web root, where a page would be run.
         private static readonly string[] PhotoExtensions = { ".jpg", ".jpeg", ".png", ".gif", ".bmp" };
 
-        #region iuploader
+        #region IPhotoService
 
         public bool UploadFile(string fileName, string fileContents)
         {
